@@ -94,9 +94,9 @@ namespace ScreenSaver
                     XmlSerializer Xs = new XmlSerializer(typeof(OptionsModel));
                     using (StreamReader Sr = new StreamReader(Options.OptionsPath))
                     {
-                        // A document that parses but is not an OptionsModel leaves model null, and
-                        // later SiteName or PlayerID reads would then throw.
-                        model = Xs.Deserialize(Sr) as OptionsModel;
+                        // A document that parses but is not an OptionsModel, such as a nil one, gives
+                        // empty values, as a failure does.
+                        model = Xs.Deserialize(Sr) as OptionsModel ?? new OptionsModel();
                     }
                 }
                 catch
